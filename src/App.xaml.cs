@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Wpf_graphics
+{
+    public partial class App : Application
+    {
+    }
+}
